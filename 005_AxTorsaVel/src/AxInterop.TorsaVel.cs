@@ -178,13 +178,14 @@ namespace AxTorsaVel
     /// </summary>
     public class _DPelleDexEvents_GetMsgEvent
     {
-        public _DPelleDexEvents_GetMsgEvent(int nSenderUIN, int nMsgType, string sMsg, string sSenderIP, int nSenderPort)
+        public _DPelleDexEvents_GetMsgEvent(int nSenderUIN, int nMsgType, string sMsg, string sSenderIP, int nSenderPort, int bWebIM)
         {
             this.nSenderUIN = nSenderUIN;
             this.nMsgType = nMsgType;
             this.sMsg = sMsg;
             this.sSenderIP = sSenderIP;
             this.nSenderPort = nSenderPort;
+            this.bWebIM = bWebIM;
         }
 
         
@@ -193,6 +194,7 @@ namespace AxTorsaVel
         public string sMsg;
         public string sSenderIP;
         public int nSenderPort;
+        public int bWebIM;
     }
 
     /// <summary>

@@ -467,7 +467,7 @@ namespace AxTorsaVel
             else
             {
                 // bCdir is passed unchanged, like bCurrentDir in CmdIniLog.
-                return this.ocx.SetLogFile(sLogFileName, bCdir);
+                return this.ocx.CmdIniLog(sLogFileName, bCdir);
             }
         }
         
@@ -691,7 +691,7 @@ namespace AxTorsaVel
         /// <summary>
         /// 发送短信
         /// </summary>
-        public virtual int SendMsg(int nDestUIN, string sIP, int nPort, int nMsgType, string sMsg, int nLanStatus)
+        public virtual int SendMsg(int nDestUIN, string sIP, int nPort, int nMsgType, string sMsg, int nLanStatus, bool bWebIM)
         {
             if ((this.ocx == null))
             {
@@ -700,7 +700,7 @@ namespace AxTorsaVel
             else
             {
                 // Takes both a target UIN and an explicit IP and port. All of them pass unchanged.
-                return this.ocx.SendMsg(nDestUIN, sIP, nPort, nMsgType, sMsg, nLanStatus);
+                return this.ocx.SendMsg(nDestUIN, sIP, nPort, nMsgType, sMsg, nLanStatus, bWebIM);
             }
         }
         

@@ -98,9 +98,9 @@ namespace AxTorsaVel
 			parent.RaiseOnUserInfo(parent, e);
 		}
 	
-		public virtual void GetMsg(int nSenderUIN, int nMsgType, string sMsg, string sSenderIP, int nSenderPort)
+		public virtual void GetMsg(int nSenderUIN, int nMsgType, string sMsg, string sSenderIP, int nSenderPort, int bWebIM)
 		{ 
-			_DPelleDexEvents_GetMsgEvent e = new _DPelleDexEvents_GetMsgEvent(nSenderUIN, nMsgType, sMsg, sSenderIP, nSenderPort);
+			_DPelleDexEvents_GetMsgEvent e = new _DPelleDexEvents_GetMsgEvent(nSenderUIN, nMsgType, sMsg, sSenderIP, nSenderPort, bWebIM);
 			parent.RaiseOnGetMsg(parent, e);
 		}
 	

@@ -12,6 +12,8 @@ namespace AOCXLib
 	[Guid("94561183-AD27-4373-BC0B-2177A89D7955")]
 	public interface _DAocx
 	{
+		[DispId(1)]
+		bool IsOpen { get; set; }
 		[PreserveSig, DispId(2)]
 		int initialize();
 		[PreserveSig, DispId(3)]
@@ -47,6 +49,14 @@ namespace AOCXLib
 		int GetErrorCode(int val);
 		[PreserveSig, DispId(-552)]
 		void AboutBox();
+	}
+
+	/// <summary>
+	/// CoClass makes new Aocx() create an AocxClass; it shares the Guid of _DAocx.
+	/// </summary>
+	[ComVisible(false), CoClass(typeof(AocxClass)), Guid("94561183-AD27-4373-BC0B-2177A89D7955")]
+	public interface Aocx : _DAocx, _DAocxEvents_Event
+	{
 	}
 
 	/// <summary>

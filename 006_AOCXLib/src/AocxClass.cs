@@ -13,6 +13,10 @@ namespace AOCXLib
 	[ComSourceInterfaces("AOCXLib._DAocxEvents\0\0")]
 	public class AocxClass : _DAocx, Aocx, AOCXLib._DAocxEvents_Event
 	{
+		[DispId(1)]
+		public virtual extern bool IsOpen { get; set; }
+		public virtual extern event _DAocxEvents_OnConnectEventHandler OnConnect;
+		public virtual extern event _DAocxEvents_OnErrCodeEventHandler OnErrCode;
 		/// <summary>
 		/// With PreserveSig the int each method returns reaches the caller unchanged, so a failure
 		/// code arrives as a value and no exception is thrown.

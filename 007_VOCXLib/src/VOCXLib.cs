@@ -79,6 +79,31 @@ namespace VOCXLib
     [ComSourceInterfaces("VOCXLib._DVocxEvents\0\0")]
     public class VocxClass : _DVocx, Vocx, _DVocxEvents_Event
     {
+        [DispId(1)]
+        public virtual extern string sPeerIP { get; set; }
+
+        [DispId(2)]
+        public virtual extern int nPeerPort { get; set; }
+
+        [DispId(3)]
+        public virtual extern bool bSend { get; set; }
+
+        [DispId(4)]
+        public virtual extern int FrameRate { get; set; }
+
+        [DispId(5)]
+        public virtual extern int nQulity { get; set; }
+
+        [DispId(6)]
+        public virtual extern bool IsOpen { get; set; }
+
+        [DispId(7)]
+        public virtual extern int Speedbps { get; set; }
+
+        public virtual extern event _DVocxEvents_onErrorsEventHandler onErrors;
+
+        public virtual extern event _DVocxEvents_OnConnectedEventHandler OnConnected;
+
         /// <summary>
         /// PreserveSig keeps the declared return type instead of turning it into an HRESULT. The
         /// int results of Start, StartLocal, ZoomTo and the dialog methods come from the control
@@ -166,14 +191,33 @@ namespace VOCXLib
         public virtual extern int ShowSourceDlg();
     }
     /// <summary>
+    /// CoClass makes new Vocx() create a VocxClass; it shares the Guid of _DVocx.
+    /// </summary>
+    [ComVisible(false)]
+    [CoClass(typeof(VocxClass))]
+    [Guid("9A6104AF-0E26-4A90-961F-3C6D2FB3A569")]
+    public interface Vocx : _DVocx, _DVocxEvents_Event
+    {
+    }
+    /// <summary>
+    /// The control's events as .NET events. ComEventInterface sends a handler added on the coclass
+    /// to _DVocxEvents_EventProvider, which advises a sink on the _DVocxEvents connection point.
+    /// </summary>
+    [ComVisible(false)]
+    [ComEventInterface(typeof(_DVocxEvents), typeof(_DVocxEvents_EventProvider))]
+    public interface _DVocxEvents_Event
+    {
+        event _DVocxEvents_onErrorsEventHandler onErrors;
+
+        event _DVocxEvents_OnConnectedEventHandler OnConnected;
+    }
+    /// <summary>
     /// Kept out of COM. These delegate types exist only so managed code can subscribe to the
     /// control's events.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DVocxEvents_OnConnectedEventHandler([In] int nValue);
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DVocxEvents_onErrorsEventHandler([In] int nError, [In] int nValue);
     /// <summary>
     /// Default dispinterface of the control. Its member set and DispIds have to stay identical to
@@ -185,6 +229,27 @@ namespace VOCXLib
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DVocx
     {
+        [DispId(1)]
+        string sPeerIP { get; set; }
+
+        [DispId(2)]
+        int nPeerPort { get; set; }
+
+        [DispId(3)]
+        bool bSend { get; set; }
+
+        [DispId(4)]
+        int FrameRate { get; set; }
+
+        [DispId(5)]
+        int nQulity { get; set; }
+
+        [DispId(6)]
+        bool IsOpen { get; set; }
+
+        [DispId(7)]
+        int Speedbps { get; set; }
+
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [PreserveSig]
         [DispId(10)]

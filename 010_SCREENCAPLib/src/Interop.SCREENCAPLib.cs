@@ -10,6 +10,9 @@ namespace SCREENCAPLib{
 [ComImport, Guid("A9661D81-BF48-4969-860F-D3B939588890"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("SCREENCAPLib._DScreenCapEvents\0\0")]
 public class ScreenCapClass : _DScreenCap, ScreenCap, _DScreenCapEvents_Event
 {
+	[DispId(1)]
+	public virtual extern string PicPath { get; set; }
+
 	[DispId(2)]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 	public virtual extern int StartCap([MarshalAs(UnmanagedType.BStr)] string sPath);
@@ -24,6 +27,9 @@ public class ScreenCapClass : _DScreenCap, ScreenCap, _DScreenCapEvents_Event
 [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("C7102AE2-ACA8-4CD4-9528-FB26F57DF13F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 public interface _DScreenCap
 {
+	[DispId(1)]
+	string PicPath { get; set; }
+
 	/// <summary>
 	/// Calls go by dispatch id, so these ids must match the ones on ScreenCapClass.
 	/// </summary>
@@ -34,6 +40,26 @@ public interface _DScreenCap
 	[DispId(-552)]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 	void AboutBox();
+}
+/// <summary>
+/// CoClass makes new ScreenCap() create a ScreenCapClass; it shares the Guid of _DScreenCap.
+/// </summary>
+[ComVisible(false), CoClass(typeof(ScreenCapClass)), Guid("C7102AE2-ACA8-4CD4-9528-FB26F57DF13F")]
+public interface ScreenCap : _DScreenCap
+{
+}
+/// <summary>
+/// The control's event dispinterface; it declares no events.
+/// </summary>
+[ComImport, Guid("7EA2D648-3B92-4D03-A483-19E8DEECAA95"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+public interface _DScreenCapEvents
+{
+}
+/// <summary>
+/// Declares no members, so ScreenCapClass exposes no events through it.
+/// </summary>
+internal interface _DScreenCapEvents_Event
+{
 }
 [ClassInterface(ClassInterfaceType.None)]
 public sealed class _DScreenCapEvents_SinkHelper : _DScreenCapEvents

@@ -18,6 +18,28 @@ namespace TorsaVel
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class PelleDexClass : _DPelleDex, PelleDex, _DPelleDexEvents_Event
     {
+        [DispId(1)]
+        public extern virtual int nCurrentStatus { get; set; }
+        [DispId(2)]
+        public extern virtual int UIN { get; set; }
+        [DispId(3)]
+        public extern virtual bool bStartUP { get; set; }
+        public extern virtual event _DPelleDexEvents_SysErrorCodeEventHandler SysErrorCode;
+        public extern virtual event _DPelleDexEvents_LoginReplyEventHandler LoginReply;
+        public extern virtual event _DPelleDexEvents_ContactListEventHandler ContactList;
+        public extern virtual event _DPelleDexEvents_OnlineListEventHandler OnlineList;
+        public extern virtual event _DPelleDexEvents_GetMsgEventHandler GetMsg;
+        public extern virtual event _DPelleDexEvents_UserInfoEventHandler UserInfo;
+        public extern virtual event _DPelleDexEvents_OnStatusChangeEventHandler OnStatusChange;
+        public extern virtual event _DPelleDexEvents_GetLeaveMsgEventHandler GetLeaveMsg;
+        public extern virtual event _DPelleDexEvents_SearchListEventHandler SearchList;
+        public extern virtual event _DPelleDexEvents_MCULoginReplyEventHandler MCULoginReply;
+        public extern virtual event _DPelleDexEvents_MCUUserOnlineEventHandler MCUUserOnline;
+        public extern virtual event _DPelleDexEvents_MCUBatchListEventHandler MCUBatchList;
+        public extern virtual event _DPelleDexEvents_MCUOnlineStatusEventHandler MCUOnlineStatus_Event;
+        public extern virtual event _DPelleDexEvents_MCUGetMsgEventHandler MCUGetMsg;
+        public extern virtual event _DPelleDexEvents_OnAdvtisementEventHandler OnAdvtisement;
+        public extern virtual event _DPelleDexEvents_NewUserEventHandler NewUser;
         /// <summary>
         /// Calls are bound by dispatch ID, not by declaration order or name. Each DispId must equal
         /// the control's own ID, so renaming or reordering members is harmless but renumbering one
@@ -32,7 +54,7 @@ namespace TorsaVel
         public extern virtual string SetNetworkDll([MarshalAs(UnmanagedType.BStr)] [In] string sIP, [In] int nPort, [MarshalAs(UnmanagedType.BStr)] [In] string sProxyIP, [In] int nProxyPort, [MarshalAs(UnmanagedType.BStr)] [In] string sUserName, [MarshalAs(UnmanagedType.BStr)] [In] string sPass);
         [DispId(6)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public extern virtual int CmdIniLog([MarshalAs(UnmanagedType.BStr)] [In] string sFileName);
+        public extern virtual int CmdIniLog([MarshalAs(UnmanagedType.BStr)] [In] string sFileName, [In] bool bCurrentDir);
         [DispId(7)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public extern virtual int Login([In] int nState, [In] int UIN, [MarshalAs(UnmanagedType.BStr)] [In] string sUserName, [MarshalAs(UnmanagedType.BStr)] [In] string sEmail, [MarshalAs(UnmanagedType.BStr)] [In] string pass, [MarshalAs(UnmanagedType.BStr)] [In] string sCompanyName, [In] int bCam, [In] int bMic, [In] int nClientVerion, [MarshalAs(UnmanagedType.BStr)] [In] string sNick, [MarshalAs(UnmanagedType.BStr)] [In] string sAttachData);

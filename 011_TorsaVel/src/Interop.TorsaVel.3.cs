@@ -141,7 +141,6 @@ namespace TorsaVel {
     /// its method exactly, otherwise the event sink cannot forward the call.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_ContactListEventHandler(int nParentGroupID, int nGroupID, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sGroupName, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sNick, int nAuth, int nIconID, int nUIN, int nStatus, 
                                                                [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sIP, int nPort);
     
@@ -149,11 +148,9 @@ namespace TorsaVel {
     /// Hidden from COM and type-library browsing, since it exists only for managed event wiring.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_GetLeaveMsgEventHandler(int nUIN, int nType, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sMsg, int nTime, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sResv);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_GetMsgEventHandler(int nSenderUIN, int nMsgType, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sMsg, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sSenderIP, int nSenderPort, int bWebIM);
     
     /// <summary>
@@ -161,7 +158,6 @@ namespace TorsaVel {
     /// and sSearchServer.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_LoginReplyEventHandler(int nIconID, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sNick, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sUserName, int nAuthType, int nSex, 
                                                               int nAuthGroup, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sIP, int nPort, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string City, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Province, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Country, 
                                                               int nLanStatus, int age, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sMoblie, int nStatus, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sEmail, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sNATServer, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sSearchServer, 
@@ -173,40 +169,32 @@ namespace TorsaVel {
     /// changes.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_MCUBatchListEventHandler(int nGroupUIN, int nUIN, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sNick, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sUserName, int bAuth, int bCam, 
                                                                 int bMic, int nIconID, int nStatus, int nRole, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sIP, int nPort);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_MCUGetMsgEventHandler(int nSenderUIN, int nGroupUIN, int nMsgType, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sMsg);
     
     /// <summary>
     /// Parameter order follows MCULoginReply, with nMyUIN before nGroupUIN.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_MCULoginReplyEventHandler(int nMyUIN, int nGroupUIN, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sGroupName);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_MCUOnlineStatusEventHandler(int nGroupUIN, int nUIN, int nStatus);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_MCUUserOnlineEventHandler(int nGroupUIN, int nUIN, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sNick, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sUserName, int bAuth, int bCam, 
                                                                  int bMic, int nIconID, int nStatus, int nRole, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sIP, int nPort);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_NewUserEventHandler(int nUIN);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_OnAdvtisementEventHandler(int nAdvID, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sMsg, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sUrl);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_OnStatusChangeEventHandler(int nUIN, int nStatus, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sIP, int nPort, int nFirewall);
     
     /// <summary>
@@ -214,18 +202,15 @@ namespace TorsaVel {
     /// binding is positional.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_OnlineListEventHandler(int nUIN, int nStatus, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sIP, int nPort, int nFireware);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_SearchListEventHandler([MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sNick, int bAuth, int IconID, int UIN, int bOnline, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sCity);
     
     /// <summary>
     /// nCmd and sParm accompany the error code so a handler can relate the error to a command.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_SysErrorCodeEventHandler(int nVer, int nError, int nCmd, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sParm);
     
     /// <summary>
@@ -233,7 +218,6 @@ namespace TorsaVel {
     /// here would misalign every later argument.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DPelleDexEvents_UserInfoEventHandler(int nUIN, int nIconID, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sNick, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sUserName, int nAuthType, int nSex, 
                                                             int nAuthGroup, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sIP, int nPort, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string City, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Province, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Country, 
                                                             int nLanStatus, int age, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sMoblie, int nStatus, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sEmail, int nExpireTime, int onlineTime, int nLoginTimes, int nEnableStatus, int money, int nPoints, 

@@ -15,6 +15,15 @@ namespace TorsaVel {
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DPelleDex {
         
+        [DispId(1)]
+        int nCurrentStatus { get; set; }
+        
+        [DispId(2)]
+        int UIN { get; set; }
+        
+        [DispId(3)]
+        bool bStartUP { get; set; }
+        
         /// <summary>
         /// PreserveSig keeps the native return value as-is instead of turning a failing HRESULT
         /// into an exception, so callers must inspect the returned int themselves.
@@ -34,7 +43,7 @@ namespace TorsaVel {
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(6)]
-        int CmdIniLog([MarshalAs(UnmanagedType.BStr)] string sFileName);
+        int CmdIniLog([MarshalAs(UnmanagedType.BStr)] string sFileName, bool bCurrentDir);
         
         /// <summary>
         /// UIN and the flag-like ints bCam and bMic are passed as plain ints, not bool, because the
