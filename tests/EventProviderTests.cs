@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Stubs;
 using Xunit;
@@ -21,22 +22,32 @@ namespace ChatControls.Tests
             return Activator.CreateInstance(joined.EventProvider, container);
         }
 
+        /// <summary>The events interfaces with events, each with the source interface it joins.</summary>
+        public static readonly TheoryData<Type, Type> ProvidersWithEvents = new TheoryData<Type, Type>
+        {
+            { typeof(AOCXLib._DAocxEvents_Event), typeof(AOCXLib._DAocxEvents) },
+            { typeof(VOCXLib._DVocxEvents_Event), typeof(VOCXLib._DVocxEvents) },
+            { typeof(PEOCXLib._DPEOcxEvents_Event), typeof(PEOCXLib._DPEOcxEvents) },
+            { typeof(TorsaVel._DPelleDexEvents_Event), typeof(TorsaVel._DPelleDexEvents) },
+        };
+
         /// <summary>
         /// Each handler added through the events interface gets a sink of its own, advised on the
         /// connection point of the source interface's IID; calling that sink calls that handler
-        /// alone. Removing a handler unadvises only its sink, and Dispose unadvises the rest.
+        /// alone. Removing a handler unadvises only its sink, and Dispose unadvises the rest;
+        /// removing one that was never added does nothing.
         /// </summary>
         [Theory]
-        [InlineData(typeof(AOCXLib._DAocxEvents_Event), typeof(AOCXLib._DAocxEvents))]
-        [InlineData(typeof(VOCXLib._DVocxEvents_Event), typeof(VOCXLib._DVocxEvents))]
-        [InlineData(typeof(PEOCXLib._DPEOcxEvents_Event), typeof(PEOCXLib._DPEOcxEvents))]
-        [InlineData(typeof(TorsaVel._DPelleDexEvents_Event), typeof(TorsaVel._DPelleDexEvents))]
+        [MemberData(nameof(ProvidersWithEvents))]
         public void EachHandlerHasItsOwnSinkOnTheSourceConnectionPoint(Type eventsInterface, Type sourceInterface)
         {
             var container = new ConnectionPointContainer();
             var provider = NewProvider(eventsInterface, sourceInterface, container);
             var events = eventsInterface.GetEvents();
             Assert.Equal(sourceInterface.GetMethods().Length, events.Length);
+            // Removing a handler before any was added changes nothing.
+            foreach (var evt in events)
+                evt.RemoveEventHandler(provider, Recorder.Handler(evt.EventHandlerType, new List<object[]>()));
             var kept = new List<(EventInfo evt, int cookie, List<object[]> calls)>();
             var removed = new List<(EventInfo evt, int cookie, Delegate handler)>();
             foreach (var evt in events)
@@ -73,6 +84,27 @@ namespace ChatControls.Tests
             evt.AddEventHandler(provider, handler);
             Assert.Equal(sourceInterface.GUID, container.RequestedIid);
             return container.Sinks.Keys.Except(before).Single();
+        }
+
+        /// <summary>
+        /// A provider that is never disposed unadvises its sinks when the collector finalizes it.
+        /// </summary>
+        [Theory]
+        [MemberData(nameof(ProvidersWithEvents))]
+        public void AProviderLeftUndisposedUnadvisesWhenCollected(Type eventsInterface, Type sourceInterface)
+        {
+            var container = new ConnectionPointContainer();
+            AddToAnUnreferencedProvider(eventsInterface, sourceInterface, container);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Empty(container.Sinks);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static void AddToAnUnreferencedProvider(Type eventsInterface, Type sourceInterface, ConnectionPointContainer container)
+        {
+            var evt = eventsInterface.GetEvents()[0];
+            Add(NewProvider(eventsInterface, sourceInterface, container), evt, Recorder.Handler(evt.EventHandlerType, new List<object[]>()), container, sourceInterface);
         }
 
         [Fact]

@@ -19,10 +19,10 @@ namespace AOCXLib
 		}
 
 		/// <summary>
-		/// Unadvises every sink still listed and releases the connection point, throwing nothing. A
-		/// method, not a destructor, because Dispose calls it and C# lets no code call a destructor.
+		/// Unadvises every sink still listed and releases the connection point, throwing nothing.
+		/// Dispose runs it through reflection.
 		/// </summary>
-		public void Finalize()
+		~_DAocxEvents_EventProvider()
 		{
 			System.Threading.Monitor.Enter(this);
 			try

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Reflection;
 using System.Collections;
 
 namespace AOCXLib
@@ -63,6 +64,7 @@ namespace AOCXLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{          
+				if (m_aEventSinkHelpers == null) return;
 				// Count is read before RemoveAt, and the loop breaks right after removing, so the
 				// stale bound is never used past a removed item.
 				int aCounter = m_aEventSinkHelpers.Count;
@@ -126,6 +128,7 @@ namespace AOCXLib
 			System.Threading.Monitor.Enter(this);
 			try
 			{          
+				if (m_aEventSinkHelpers == null) return;
 				int aCounter = m_aEventSinkHelpers.Count;
 				for (int i = 0; i < aCounter; i++)
 				{
@@ -156,7 +159,7 @@ namespace AOCXLib
 		#region IDisposable Members
         public void Dispose()
         {
-            Finalize();
+            typeof(_DAocxEvents_EventProvider).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
 		#endregion

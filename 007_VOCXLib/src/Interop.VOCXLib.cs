@@ -73,6 +73,7 @@ namespace VOCXLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null)) return;
                 int index = 0;
                 int count = m_aEventSinkHelpers.Count;
                 for (
@@ -134,6 +135,7 @@ namespace VOCXLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null)) return;
                 int index = 0;
                 int count = m_aEventSinkHelpers.Count;
                 for (

@@ -40,10 +40,10 @@ namespace PEOCXLib {
         }
 
         /// <summary>
-        /// Unadvises every sink still listed and releases the connection point, throwing nothing. A
-        /// method, not a destructor, because Dispose calls it and C# lets no code call a destructor.
+        /// Unadvises every sink still listed and releases the connection point, throwing nothing.
+        /// Dispose runs it through reflection.
         /// </summary>
-        public void Finalize() {
+        ~_DPEOcxEvents_EventProvider() {
             lock (this) {
                 try {
                     if (null == m_ConnectionPoint) return;

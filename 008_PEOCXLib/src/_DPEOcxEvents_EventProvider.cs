@@ -2,6 +2,7 @@ using System.Runtime.CompilerServices;
 
 namespace PEOCXLib {
     using System;
+    using System.Reflection;
     using System.Runtime.InteropServices;
 
     internal sealed partial class _DPEOcxEvents_EventProvider : _DPEOcxEvents_Event, IDisposable {
@@ -75,6 +76,7 @@ namespace PEOCXLib {
         /// </summary>
         public void remove_DropFile(_DPEOcxEvents_DropFileEventHandler value) {
             lock (this) {
+                if (null == m_aEventSinkHelpers) return;
                 // This count is taken before RemoveAt. A count of 1 therefore means the list is
                 // now empty.
                 int count = m_aEventSinkHelpers.Count;
@@ -128,6 +130,7 @@ namespace PEOCXLib {
         /// </summary>
         public void remove_OnFilePath(_DPEOcxEvents_OnFilePathEventHandler value) {
             lock (this) {
+                if (null == m_aEventSinkHelpers) return;
                 int count = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (int i = 0; (i < count); i = (i + 1)) {
@@ -167,6 +170,7 @@ namespace PEOCXLib {
         /// </summary>
         public void remove_HaveFocus(_DPEOcxEvents_HaveFocusEventHandler value) {
             lock (this) {
+                if (null == m_aEventSinkHelpers) return;
                 int count = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (int i = 0; (i < count); i = (i + 1)) {
@@ -206,6 +210,7 @@ namespace PEOCXLib {
         /// </summary>
         public void remove_EditKeyDown(_DPEOcxEvents_EditKeyDownEventHandler value) {
             lock (this) {
+                if (null == m_aEventSinkHelpers) return;
                 int count = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (int i = 0; (i < count); i = (i + 1)) {
@@ -245,6 +250,7 @@ namespace PEOCXLib {
         /// </summary>
         public void remove_KeyDown(_DPEOcxEvents_KeyDownEventHandler value) {
             lock (this) {
+                if (null == m_aEventSinkHelpers) return;
                 int count = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (int i = 0; (i < count); i = (i + 1)) {
@@ -284,6 +290,7 @@ namespace PEOCXLib {
         /// </summary>
         public void remove_ReadyStateChange(_DPEOcxEvents_ReadyStateChangeEventHandler value) {
             lock (this) {
+                if (null == m_aEventSinkHelpers) return;
                 int count = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (int i = 0; (i < count); i = (i + 1)) {
@@ -323,6 +330,7 @@ namespace PEOCXLib {
         /// </summary>
         public void remove_SendFile(_DPEOcxEvents_SendFileEventHandler value) {
             lock (this) {
+                if (null == m_aEventSinkHelpers) return;
                 int count = m_aEventSinkHelpers.Count;
                 int index = 0;
                 for (int i = 0; (i < count); i = (i + 1)) {
@@ -355,7 +363,7 @@ namespace PEOCXLib {
         /// this object.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            typeof(_DPEOcxEvents_EventProvider).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

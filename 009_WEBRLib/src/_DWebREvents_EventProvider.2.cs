@@ -6,10 +6,10 @@ namespace WEBRLib
     internal sealed partial class _DWebREvents_EventProvider
     {
         /// <summary>
-        /// Unadvises every sink still listed and releases the connection point, throwing nothing. A
-        /// method, not a destructor, because Dispose calls it and C# lets no code call a destructor.
+        /// Unadvises every sink still listed and releases the connection point, throwing nothing.
+        /// Dispose runs it through reflection.
         /// </summary>
-        public void Finalize()
+        ~_DWebREvents_EventProvider()
         {
             lock (this)
             {

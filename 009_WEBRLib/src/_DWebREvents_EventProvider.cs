@@ -2,6 +2,7 @@ namespace WEBRLib
 {
     using System;
     using System.Collections;
+    using System.Reflection;
     using System.Runtime.InteropServices;
 
     internal sealed partial class _DWebREvents_EventProvider : _DWebREvents_Event, IDisposable
@@ -32,7 +33,7 @@ namespace WEBRLib
 
         public void Dispose()
         {
-            this.Finalize();
+            typeof(_DWebREvents_EventProvider).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

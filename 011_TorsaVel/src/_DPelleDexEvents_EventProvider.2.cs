@@ -104,10 +104,10 @@ namespace TorsaVel
         }
 
         /// <summary>
-        /// Unadvises every sink still listed and releases the connection point, throwing nothing. A
-        /// method, not a destructor, because Dispose calls it and C# lets no code call a destructor.
+        /// Unadvises every sink still listed and releases the connection point, throwing nothing.
+        /// Dispose runs it through reflection.
         /// </summary>
-        public void Finalize()
+        ~_DPelleDexEvents_EventProvider()
         {
             System.Threading.Monitor.Enter(this);
             try

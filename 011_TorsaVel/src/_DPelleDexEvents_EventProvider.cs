@@ -6,6 +6,7 @@ namespace TorsaVel
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     using System.Collections;
+    using System.Reflection;
     using System.Threading;
 
     internal sealed partial class _DPelleDexEvents_EventProvider : _DPelleDexEvents_Event, System.IDisposable
@@ -108,6 +109,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 // The bound is read once before the loop. This holds only because the loop breaks
                 // right after RemoveAt; continuing past a removal would index one past the
                 // shortened list.
@@ -196,6 +198,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -263,6 +266,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -330,6 +334,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -397,6 +402,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -464,6 +470,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -531,6 +538,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -598,6 +606,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -665,6 +674,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -732,6 +742,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -799,6 +810,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -866,6 +878,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -933,6 +946,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -1000,6 +1014,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -1067,6 +1082,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -1134,6 +1150,7 @@ namespace TorsaVel
 
             try
             {
+                if (null == this.m_aEventSinkHelpers) return;
                 int nCnt = this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCnt; i++)
                 {
@@ -1175,9 +1192,9 @@ namespace TorsaVel
 
         public void Dispose()
         {
-            // Finalize is run directly here. SuppressFinalize afterwards keeps the garbage
-            // collector from running it a second time.
-            this.Finalize();
+            // The destructor is run through reflection here, as C# lets no code call it by name.
+            // SuppressFinalize afterwards keeps the garbage collector from running it a second time.
+            typeof(_DPelleDexEvents_EventProvider).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
