@@ -14,13 +14,9 @@ namespace AOCXLib
 
 		private void Init()
 		{
-			UCOMIConnectionPoint pConnectionPoint;
-
 			// These bytes are the event interface id passed to FindConnectionPoint.
 			Guid cid = new System.Guid(new byte[]{ 0x35, 0x97, 0x6D, 0xDF, 0x9C, 0x7F, 0xFE, 0x4F, 0xAB, 0x7E, 0xDD, 0x57, 0xB2, 0xCA, 0xA8, 0x41});
-			m_ConnectionPointContainer.FindConnectionPoint(ref cid, out pConnectionPoint);
-
-			m_ConnectionPoint = (UCOMIConnectionPoint)pConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref cid, out m_ConnectionPoint);
         
 			// create the sink helper array.		
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -45,11 +41,9 @@ namespace AOCXLib
   
 				// Create a new sink.
 				_DAocxEvents_SinkHelper pSinkHelper = new _DAocxEvents_SinkHelper();
-				int dwCookie = 0;
                 
 				// Unadvise needs the cookie from Advise, so each sink keeps its own.
-				m_ConnectionPoint.Advise(pSinkHelper,out dwCookie);
-				pSinkHelper.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
 				pSinkHelper.m_OnConnectDelegate = handler;
 				m_aEventSinkHelpers.Add(pSinkHelper);
 			}
@@ -110,10 +104,8 @@ namespace AOCXLib
   
 				// Create a new sink.
 				_DAocxEvents_SinkHelper pSinkHelper = new _DAocxEvents_SinkHelper();
-				int dwCookie = 0;
                 
-				m_ConnectionPoint.Advise(pSinkHelper,out dwCookie);
-				pSinkHelper.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(pSinkHelper, out pSinkHelper.m_dwCookie);
 				pSinkHelper.m_OnErrCodeDelegate = handler;
 				m_aEventSinkHelpers.Add(pSinkHelper);
 			}

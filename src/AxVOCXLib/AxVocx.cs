@@ -189,7 +189,7 @@ namespace AxVOCXLib
 			if (ocx == null)
 				throw new AxHost.
 					InvalidActiveXStateException("ZoomTo", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return ocx.ZoomTo((System.Single)rate);
+			return ocx.ZoomTo(rate);
 		}
 
 		public virtual System.Int32 StartLocal()
@@ -227,7 +227,7 @@ namespace AxVOCXLib
 			if (ocx == null) 
 				throw new AxHost.
 					InvalidActiveXStateException("CreateTheSocket", AxHost.ActiveXInvokeKind.MethodInvoke); 
-			return ocx.CreateTheSocket((System.Int32)nPortID, (System.Int32)nValue); 
+			return ocx.CreateTheSocket(nPortID, nValue); 
 		} 
 
 
@@ -236,7 +236,7 @@ namespace AxVOCXLib
 			if (ocx == null) 
 				throw new AxHost.
 					InvalidActiveXStateException("CmdLogout", AxHost.ActiveXInvokeKind.MethodInvoke); 
-			ocx.CmdLogout((System.Int32)nPortID, (System.String)sValue, (System.Int32)nValue); 
+			ocx.CmdLogout(nPortID, sValue, nValue); 
 		} 
 
 
@@ -249,7 +249,7 @@ namespace AxVOCXLib
 			if (ocx == null) 
 				throw new AxHost.
 					InvalidActiveXStateException("LoginNATSvr", AxHost.ActiveXInvokeKind.MethodInvoke); 
-			ocx.LoginNATSvr((System.Int32)myUIN, (System.Int32)destUIN, (System.Int32)myPort, (System.Int32)destPort, (System.String)sValue, (System.Int32)nValue); 
+			ocx.LoginNATSvr(myUIN, destUIN, myPort, destPort, sValue, nValue); 
 		} 
 
 
@@ -258,7 +258,7 @@ namespace AxVOCXLib
 			if (ocx == null) 
 				throw new AxHost.
 					InvalidActiveXStateException("ToggleVideo", AxHost.ActiveXInvokeKind.MethodInvoke); 
-			ocx.ToggleVideo((System.Boolean)bLocalVideo); 
+			ocx.ToggleVideo(bLocalVideo); 
 		} 
 
 
@@ -271,7 +271,7 @@ namespace AxVOCXLib
 			if (ocx == null) 
 				throw new AxHost.
 					InvalidActiveXStateException("SetNetwork", AxHost.ActiveXInvokeKind.MethodInvoke); 
-			ocx.SetNetwork((System.String)sSvrIP, (System.Int32)nSvrPort, (System.String)sProxyIP, (System.Int32)nProxyPort, (System.String)sUserName, (System.String)sPass, (System.String)sValue, (System.Int32)nValue); 
+			ocx.SetNetwork(sSvrIP, nSvrPort, sProxyIP, nProxyPort, sUserName, sPass, sValue, nValue); 
 		} 
 
 

@@ -20,7 +20,6 @@ namespace PEOCXLib {
         /// 16 bytes selects which outgoing interface the container returns a connection point for.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint pCP = null;
             System.Guid tmp_guid;
             byte[] byte_array = new byte[16];
             byte_array[0] = 210;
@@ -40,8 +39,7 @@ namespace PEOCXLib {
             byte_array[14] = 11;
             byte_array[15] = 99;
             tmp_guid = new System.Guid(byte_array);
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out m_ConnectionPoint);
             // A fresh list on each Init, so the list holds only helpers advised on the current
             // connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -58,11 +56,9 @@ namespace PEOCXLib {
             lock (this) {
                 if (null == m_ConnectionPoint) Init();
                 _DPEOcxEvents_SinkHelper sinkHelper = new _DPEOcxEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // The cookie is the only key Unadvise accepts, so it is kept on the helper that
                 // was advised.
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // Only this event's delegate is set; the other delegate fields stay null, so other
                 // events' removes skip this helper.
                 sinkHelper.m_DropFileDelegate = value;
@@ -80,14 +76,13 @@ namespace PEOCXLib {
                 // This count is taken before RemoveAt. A count of 1 therefore means the list is
                 // now empty.
                 int count = m_aEventSinkHelpers.Count;
-                int index = 0;
                 for (int i = 0; (i < count); i = (i + 1)) {
-                    _DPEOcxEvents_SinkHelper sinkHelper = ((_DPEOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                    _DPEOcxEvents_SinkHelper sinkHelper = ((_DPEOcxEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     // The null check skips helpers registered for other events, whose field for
                     // this event was never set.
                     if (((sinkHelper.m_DropFileDelegate != null) 
                                 && sinkHelper.m_DropFileDelegate.Equals(value))) {
-                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         // Other helpers are still advised, so the shared connection point must
                         // stay alive. For example, with count 3, removing one leaves 2 connected.
@@ -98,13 +93,10 @@ namespace PEOCXLib {
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
-                        // Leaving the loop right after the removal keeps index from running past
+                        // Leaving the loop right after the removal keeps i from running past
                         // the shortened list.
                         break;
                     }
-                    // Index only advances on a miss, so it always points at the helper being
-                    // examined.
-                    index = (index + 1);
                 }
             }
         }
@@ -116,9 +108,7 @@ namespace PEOCXLib {
             lock (this) {
                 if (null == m_ConnectionPoint) Init();
                 _DPEOcxEvents_SinkHelper sinkHelper = new _DPEOcxEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnFilePathDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -132,12 +122,11 @@ namespace PEOCXLib {
             lock (this) {
                 if (null == m_aEventSinkHelpers) return;
                 int count = m_aEventSinkHelpers.Count;
-                int index = 0;
                 for (int i = 0; (i < count); i = (i + 1)) {
-                    _DPEOcxEvents_SinkHelper sinkHelper = ((_DPEOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                    _DPEOcxEvents_SinkHelper sinkHelper = ((_DPEOcxEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if (((sinkHelper.m_OnFilePathDelegate != null) 
                                 && sinkHelper.m_OnFilePathDelegate.Equals(value))) {
-                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count > 1)) break;
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -145,7 +134,6 @@ namespace PEOCXLib {
                         m_aEventSinkHelpers = null;
                         break;
                     }
-                    index = (index + 1);
                 }
             }
         }
@@ -157,9 +145,7 @@ namespace PEOCXLib {
             lock (this) {
                 if (null == m_ConnectionPoint) Init();
                 _DPEOcxEvents_SinkHelper sinkHelper = new _DPEOcxEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_HaveFocusDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -172,12 +158,11 @@ namespace PEOCXLib {
             lock (this) {
                 if (null == m_aEventSinkHelpers) return;
                 int count = m_aEventSinkHelpers.Count;
-                int index = 0;
                 for (int i = 0; (i < count); i = (i + 1)) {
-                    _DPEOcxEvents_SinkHelper sinkHelper = ((_DPEOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                    _DPEOcxEvents_SinkHelper sinkHelper = ((_DPEOcxEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if (((sinkHelper.m_HaveFocusDelegate != null) 
                                 && sinkHelper.m_HaveFocusDelegate.Equals(value))) {
-                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count > 1)) break;
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -185,7 +170,6 @@ namespace PEOCXLib {
                         m_aEventSinkHelpers = null;
                         break;
                     }
-                    index = (index + 1);
                 }
             }
         }
@@ -197,9 +181,7 @@ namespace PEOCXLib {
             lock (this) {
                 if (null == m_ConnectionPoint) Init();
                 _DPEOcxEvents_SinkHelper sinkHelper = new _DPEOcxEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_EditKeyDownDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -212,12 +194,11 @@ namespace PEOCXLib {
             lock (this) {
                 if (null == m_aEventSinkHelpers) return;
                 int count = m_aEventSinkHelpers.Count;
-                int index = 0;
                 for (int i = 0; (i < count); i = (i + 1)) {
-                    _DPEOcxEvents_SinkHelper sinkHelper = ((_DPEOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                    _DPEOcxEvents_SinkHelper sinkHelper = ((_DPEOcxEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if (((sinkHelper.m_EditKeyDownDelegate != null) 
                                 && sinkHelper.m_EditKeyDownDelegate.Equals(value))) {
-                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count > 1)) break;
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -225,7 +206,6 @@ namespace PEOCXLib {
                         m_aEventSinkHelpers = null;
                         break;
                     }
-                    index = (index + 1);
                 }
             }
         }
@@ -237,9 +217,7 @@ namespace PEOCXLib {
             lock (this) {
                 if (null == m_ConnectionPoint) Init();
                 _DPEOcxEvents_SinkHelper sinkHelper = new _DPEOcxEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_KeyDownDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -252,12 +230,11 @@ namespace PEOCXLib {
             lock (this) {
                 if (null == m_aEventSinkHelpers) return;
                 int count = m_aEventSinkHelpers.Count;
-                int index = 0;
                 for (int i = 0; (i < count); i = (i + 1)) {
-                    _DPEOcxEvents_SinkHelper sinkHelper = ((_DPEOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                    _DPEOcxEvents_SinkHelper sinkHelper = ((_DPEOcxEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if (((sinkHelper.m_KeyDownDelegate != null) 
                                 && sinkHelper.m_KeyDownDelegate.Equals(value))) {
-                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count > 1)) break;
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -265,7 +242,6 @@ namespace PEOCXLib {
                         m_aEventSinkHelpers = null;
                         break;
                     }
-                    index = (index + 1);
                 }
             }
         }
@@ -277,9 +253,7 @@ namespace PEOCXLib {
             lock (this) {
                 if (null == m_ConnectionPoint) Init();
                 _DPEOcxEvents_SinkHelper sinkHelper = new _DPEOcxEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_ReadyStateChangeDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -292,12 +266,11 @@ namespace PEOCXLib {
             lock (this) {
                 if (null == m_aEventSinkHelpers) return;
                 int count = m_aEventSinkHelpers.Count;
-                int index = 0;
                 for (int i = 0; (i < count); i = (i + 1)) {
-                    _DPEOcxEvents_SinkHelper sinkHelper = ((_DPEOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                    _DPEOcxEvents_SinkHelper sinkHelper = ((_DPEOcxEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if (((sinkHelper.m_ReadyStateChangeDelegate != null) 
                                 && sinkHelper.m_ReadyStateChangeDelegate.Equals(value))) {
-                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count > 1)) break;
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -305,7 +278,6 @@ namespace PEOCXLib {
                         m_aEventSinkHelpers = null;
                         break;
                     }
-                    index = (index + 1);
                 }
             }
         }
@@ -317,9 +289,7 @@ namespace PEOCXLib {
             lock (this) {
                 if (null == m_ConnectionPoint) Init();
                 _DPEOcxEvents_SinkHelper sinkHelper = new _DPEOcxEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_SendFileDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -332,12 +302,11 @@ namespace PEOCXLib {
             lock (this) {
                 if (null == m_aEventSinkHelpers) return;
                 int count = m_aEventSinkHelpers.Count;
-                int index = 0;
                 for (int i = 0; (i < count); i = (i + 1)) {
-                    _DPEOcxEvents_SinkHelper sinkHelper = ((_DPEOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                    _DPEOcxEvents_SinkHelper sinkHelper = ((_DPEOcxEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                     if (((sinkHelper.m_SendFileDelegate != null) 
                                 && sinkHelper.m_SendFileDelegate.Equals(value))) {
-                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count > 1)) break;
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -345,7 +314,6 @@ namespace PEOCXLib {
                         m_aEventSinkHelpers = null;
                         break;
                     }
-                    index = (index + 1);
                 }
             }
         }

@@ -101,9 +101,7 @@ internal sealed class _DScreenCapEvents_EventProvider : _DScreenCapEvents_Event,
 			170,
 			149
 		});
-		UCOMIConnectionPoint ppCP = null;
-		m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-		m_ConnectionPoint = ppCP;
+		m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 		m_aEventSinkHelpers = new ArrayList();
 	}
 

@@ -32,7 +32,6 @@ namespace TorsaVel
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.UCOMIConnectionPoint pCP;
             // Identifies the outgoing event interface whose connection point is wanted. The
             // Guid(byte[]) constructor takes exactly 16 bytes, with the first three groups in
             // little-endian order.
@@ -44,9 +43,7 @@ namespace TorsaVel
             // FindConnectionPoint returns void here, so a failing result surfaces as an exception.
             // m_ConnectionPoint then stays null and the next add tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(
-                ref _DPelleDexEvents_salt_GUID, out pCP);
-
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)pCP;
+                ref _DPelleDexEvents_salt_GUID, out this.m_ConnectionPoint);
             // A new list is created on every connect, so helpers from an earlier connection never
             // carry over.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -73,20 +70,18 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
                 // Every handler gets its own sink and its own cookie from Advise, rather than one
                 // sink being shared. If Advise throws, the helper is never listed and the lock is
                 // still released by the finally block.
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
                 // The cookie is the only key Unadvise accepts, so it must be kept on the helper
                 // that was advised with it.
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 // The delegate is stored after Advise returns, so this helper's delegate field is
                 // still null in the short window between the two steps.
                 tempSinkHelper.m_NewUserDelegate = TempDelegate1;
                 // The list holds one helper per successful Advise, in the order the handlers were
                 // added; removals search it from the front.
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -174,11 +169,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_OnAdvtisementDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -242,11 +235,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_MCUGetMsgDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -310,11 +301,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_MCUOnlineStatusDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -378,11 +367,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_MCUBatchListDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -446,11 +433,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_MCUUserOnlineDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -514,11 +499,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_MCULoginReplyDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -582,11 +565,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_SearchListDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -650,11 +631,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_GetLeaveMsgDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -718,11 +697,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_OnStatusChangeDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -786,11 +763,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_UserInfoDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -854,11 +829,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_GetMsgDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -922,11 +895,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_OnlineListDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -990,11 +961,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_ContactListDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -1058,11 +1027,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_LoginReplyDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally
@@ -1126,11 +1093,9 @@ namespace TorsaVel
                 }
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
-                int Cookie = 0;
-                this.m_ConnectionPoint.Advise((System.Object)tempSinkHelper, out Cookie);
-                tempSinkHelper.m_dwCookie = Cookie;
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 tempSinkHelper.m_SysErrorCodeDelegate = TempDelegate1;
-                this.m_aEventSinkHelpers.Add((System.Object)tempSinkHelper);
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
             finally

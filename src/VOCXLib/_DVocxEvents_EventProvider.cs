@@ -16,7 +16,6 @@ namespace VOCXLib
         
         private void Init()
         {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tmp = null;
             // Identifies the outgoing event interface whose connection point is requested.
             System.Guid g = new System.Guid(new byte[] {
                         245,
@@ -35,8 +34,7 @@ namespace VOCXLib
                         15,
                         82,
                         56});
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tmp));
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -54,11 +52,9 @@ namespace VOCXLib
                     this.Init();
                 }
                 _DVocxEvents_SinkHelper sinkHelper = new _DVocxEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // Each add gets its own sink and cookie. Unadvise later uses this cookie to detach
                 // exactly that sink.
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_onErrorsDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -118,9 +114,7 @@ namespace VOCXLib
                     this.Init();
                 }
                 _DVocxEvents_SinkHelper sinkHelper = new _DVocxEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnConnectedDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
