@@ -15,8 +15,8 @@ namespace AOCXLib
 		private void Init()
 		{
 			// These bytes are the event interface id passed to FindConnectionPoint.
-			Guid cid = new System.Guid(new byte[]{ 0x35, 0x97, 0x6D, 0xDF, 0x9C, 0x7F, 0xFE, 0x4F, 0xAB, 0x7E, 0xDD, 0x57, 0xB2, 0xCA, 0xA8, 0x41});
-			m_ConnectionPointContainer.FindConnectionPoint(ref cid, out m_ConnectionPoint);
+			Guid riid = new System.Guid(new byte[]{ 0x35, 0x97, 0x6D, 0xDF, 0x9C, 0x7F, 0xFE, 0x4F, 0xAB, 0x7E, 0xDD, 0x57, 0xB2, 0xCA, 0xA8, 0x41});
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
         
 			// create the sink helper array.		
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -26,15 +26,15 @@ namespace AOCXLib
 
         #region _DAocxEvents Members
 
-        public void OnConnect(bool a)
+        public void OnConnect(bool bConn)
         {
             // With no handler attached, the event is dropped instead of throwing.
-            if (m_OnConnectDelegate != null) m_OnConnectDelegate(a);
+            if (m_OnConnectDelegate != null) m_OnConnectDelegate(bConn);
         }
 
-        public void OnErrCode(int a, string b)
+        public void OnErrCode(int nCode, string sMsg)
         {
-            if (m_OnErrCodeDelegate != null) m_OnErrCodeDelegate(a, b);
+            if (m_OnErrCodeDelegate != null) m_OnErrCodeDelegate(nCode, sMsg);
         }
 
         #endregion

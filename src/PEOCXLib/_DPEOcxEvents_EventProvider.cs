@@ -20,7 +20,7 @@ namespace PEOCXLib {
         /// 16 bytes selects which outgoing interface the container returns a connection point for.
         /// </summary>
         private void Init() {
-            System.Guid tmp_guid;
+            System.Guid riid;
             byte[] byte_array = new byte[16];
             byte_array[0] = 210;
             byte_array[1] = 12;
@@ -38,8 +38,8 @@ namespace PEOCXLib {
             byte_array[13] = 223;
             byte_array[14] = 11;
             byte_array[15] = 99;
-            tmp_guid = new System.Guid(byte_array);
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out m_ConnectionPoint);
+            riid = new System.Guid(byte_array);
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
             // A fresh list on each Init, so the list holds only helpers advised on the current
             // connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -35,7 +35,7 @@ namespace TorsaVel
             // Identifies the outgoing event interface whose connection point is wanted. The
             // Guid(byte[]) constructor takes exactly 16 bytes, with the first three groups in
             // little-endian order.
-            System.Guid _DPelleDexEvents_salt_GUID = new System.Guid(new byte[] {
+            System.Guid riid = new System.Guid(new byte[] {
                                                                   0xe2,0x66,0xc5,0xd5,
                                                                   0xf4,0xe1,0x6b,0x4d,
                                                                   0xaa,0x59,0x79,0xe8,
@@ -43,7 +43,7 @@ namespace TorsaVel
             // FindConnectionPoint returns void here, so a failing result surfaces as an exception.
             // m_ConnectionPoint then stays null and the next add tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(
-                ref _DPelleDexEvents_salt_GUID, out this.m_ConnectionPoint);
+                ref riid, out this.m_ConnectionPoint);
             // A new list is created on every connect, so helpers from an earlier connection never
             // carry over.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -53,7 +53,7 @@ namespace TorsaVel
         /// Adds a NewUser handler through a sink of its own and connects on first use. Every add
         /// method below follows these same steps and differs only in the delegate field it fills.
         /// </summary>
-        public void add_NewUser(_DPelleDexEvents_NewUserEventHandler TempDelegate1)
+        public void add_NewUser(_DPelleDexEvents_NewUserEventHandler handler)
         {
 
             // Locking on this serializes every add and remove on this provider, so Init, the list
@@ -78,7 +78,7 @@ namespace TorsaVel
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
                 // The delegate is stored after Advise returns, so this helper's delegate field is
                 // still null in the short window between the two steps.
-                tempSinkHelper.m_NewUserDelegate = TempDelegate1;
+                tempSinkHelper.m_NewUserDelegate = handler;
                 // The list holds one helper per successful Advise, in the order the handlers were
                 // added; removals search it from the front.
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
@@ -97,7 +97,7 @@ namespace TorsaVel
         /// Detaches one NewUser handler and disconnects when no sinks remain. Every remove method
         /// below follows these same steps and differs only in the delegate field it compares.
         /// </summary>
-        public void remove_NewUser(_DPelleDexEvents_NewUserEventHandler TempDelegate1)
+        public void remove_NewUser(_DPelleDexEvents_NewUserEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -116,7 +116,7 @@ namespace TorsaVel
                     // helpers registered for other events. Delegate.Equals compares target and
                     // method, so a newly built delegate for the same method still matches the one
                     // that was added.
-                    if (null != tempSinkHelper.m_NewUserDelegate && tempSinkHelper.m_NewUserDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_NewUserDelegate && tempSinkHelper.m_NewUserDelegate.Equals(handler))
                     {
                         // The helper leaves the list before Unadvise is called, so if Unadvise
                         // throws, the helper is already gone from the list.
@@ -156,7 +156,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_OnAdvtisementDelegate.
         /// </summary>
-        public void add_OnAdvtisement(_DPelleDexEvents_OnAdvtisementEventHandler TempDelegate1)
+        public void add_OnAdvtisement(_DPelleDexEvents_OnAdvtisementEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -170,7 +170,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_OnAdvtisementDelegate = TempDelegate1;
+                tempSinkHelper.m_OnAdvtisementDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -184,7 +184,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_OnAdvtisementDelegate.
         /// </summary>
-        public void remove_OnAdvtisement(_DPelleDexEvents_OnAdvtisementEventHandler TempDelegate1)
+        public void remove_OnAdvtisement(_DPelleDexEvents_OnAdvtisementEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -196,7 +196,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_OnAdvtisementDelegate && tempSinkHelper.m_OnAdvtisementDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_OnAdvtisementDelegate && tempSinkHelper.m_OnAdvtisementDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -222,7 +222,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_MCUGetMsgDelegate.
         /// </summary>
-        public void add_MCUGetMsg(_DPelleDexEvents_MCUGetMsgEventHandler TempDelegate1)
+        public void add_MCUGetMsg(_DPelleDexEvents_MCUGetMsgEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -236,7 +236,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_MCUGetMsgDelegate = TempDelegate1;
+                tempSinkHelper.m_MCUGetMsgDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -250,7 +250,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_MCUGetMsgDelegate.
         /// </summary>
-        public void remove_MCUGetMsg(_DPelleDexEvents_MCUGetMsgEventHandler TempDelegate1)
+        public void remove_MCUGetMsg(_DPelleDexEvents_MCUGetMsgEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -262,7 +262,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_MCUGetMsgDelegate && tempSinkHelper.m_MCUGetMsgDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_MCUGetMsgDelegate && tempSinkHelper.m_MCUGetMsgDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -288,7 +288,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_MCUOnlineStatusDelegate.
         /// </summary>
-        public void add_MCUOnlineStatus(_DPelleDexEvents_MCUOnlineStatusEventHandler TempDelegate1)
+        public void add_MCUOnlineStatus(_DPelleDexEvents_MCUOnlineStatusEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -302,7 +302,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_MCUOnlineStatusDelegate = TempDelegate1;
+                tempSinkHelper.m_MCUOnlineStatusDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -316,7 +316,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_MCUOnlineStatusDelegate.
         /// </summary>
-        public void remove_MCUOnlineStatus(_DPelleDexEvents_MCUOnlineStatusEventHandler TempDelegate1)
+        public void remove_MCUOnlineStatus(_DPelleDexEvents_MCUOnlineStatusEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -328,7 +328,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_MCUOnlineStatusDelegate && tempSinkHelper.m_MCUOnlineStatusDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_MCUOnlineStatusDelegate && tempSinkHelper.m_MCUOnlineStatusDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -354,7 +354,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_MCUBatchListDelegate.
         /// </summary>
-        public void add_MCUBatchList(_DPelleDexEvents_MCUBatchListEventHandler TempDelegate1)
+        public void add_MCUBatchList(_DPelleDexEvents_MCUBatchListEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -368,7 +368,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_MCUBatchListDelegate = TempDelegate1;
+                tempSinkHelper.m_MCUBatchListDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -382,7 +382,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_MCUBatchListDelegate.
         /// </summary>
-        public void remove_MCUBatchList(_DPelleDexEvents_MCUBatchListEventHandler TempDelegate1)
+        public void remove_MCUBatchList(_DPelleDexEvents_MCUBatchListEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -394,7 +394,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_MCUBatchListDelegate && tempSinkHelper.m_MCUBatchListDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_MCUBatchListDelegate && tempSinkHelper.m_MCUBatchListDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -420,7 +420,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_MCUUserOnlineDelegate.
         /// </summary>
-        public void add_MCUUserOnline(_DPelleDexEvents_MCUUserOnlineEventHandler TempDelegate1)
+        public void add_MCUUserOnline(_DPelleDexEvents_MCUUserOnlineEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -434,7 +434,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_MCUUserOnlineDelegate = TempDelegate1;
+                tempSinkHelper.m_MCUUserOnlineDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -448,7 +448,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_MCUUserOnlineDelegate.
         /// </summary>
-        public void remove_MCUUserOnline(_DPelleDexEvents_MCUUserOnlineEventHandler TempDelegate1)
+        public void remove_MCUUserOnline(_DPelleDexEvents_MCUUserOnlineEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -460,7 +460,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_MCUUserOnlineDelegate && tempSinkHelper.m_MCUUserOnlineDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_MCUUserOnlineDelegate && tempSinkHelper.m_MCUUserOnlineDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -486,7 +486,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_MCULoginReplyDelegate.
         /// </summary>
-        public void add_MCULoginReply(_DPelleDexEvents_MCULoginReplyEventHandler TempDelegate1)
+        public void add_MCULoginReply(_DPelleDexEvents_MCULoginReplyEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -500,7 +500,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_MCULoginReplyDelegate = TempDelegate1;
+                tempSinkHelper.m_MCULoginReplyDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -514,7 +514,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_MCULoginReplyDelegate.
         /// </summary>
-        public void remove_MCULoginReply(_DPelleDexEvents_MCULoginReplyEventHandler TempDelegate1)
+        public void remove_MCULoginReply(_DPelleDexEvents_MCULoginReplyEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -526,7 +526,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_MCULoginReplyDelegate && tempSinkHelper.m_MCULoginReplyDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_MCULoginReplyDelegate && tempSinkHelper.m_MCULoginReplyDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -552,7 +552,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_SearchListDelegate.
         /// </summary>
-        public void add_SearchList(_DPelleDexEvents_SearchListEventHandler TempDelegate1)
+        public void add_SearchList(_DPelleDexEvents_SearchListEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -566,7 +566,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_SearchListDelegate = TempDelegate1;
+                tempSinkHelper.m_SearchListDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -580,7 +580,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_SearchListDelegate.
         /// </summary>
-        public void remove_SearchList(_DPelleDexEvents_SearchListEventHandler TempDelegate1)
+        public void remove_SearchList(_DPelleDexEvents_SearchListEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -592,7 +592,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_SearchListDelegate && tempSinkHelper.m_SearchListDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_SearchListDelegate && tempSinkHelper.m_SearchListDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -618,7 +618,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_GetLeaveMsgDelegate.
         /// </summary>
-        public void add_GetLeaveMsg(_DPelleDexEvents_GetLeaveMsgEventHandler TempDelegate1)
+        public void add_GetLeaveMsg(_DPelleDexEvents_GetLeaveMsgEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -632,7 +632,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_GetLeaveMsgDelegate = TempDelegate1;
+                tempSinkHelper.m_GetLeaveMsgDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -646,7 +646,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_GetLeaveMsgDelegate.
         /// </summary>
-        public void remove_GetLeaveMsg(_DPelleDexEvents_GetLeaveMsgEventHandler TempDelegate1)
+        public void remove_GetLeaveMsg(_DPelleDexEvents_GetLeaveMsgEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -658,7 +658,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_GetLeaveMsgDelegate && tempSinkHelper.m_GetLeaveMsgDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_GetLeaveMsgDelegate && tempSinkHelper.m_GetLeaveMsgDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -684,7 +684,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_OnStatusChangeDelegate.
         /// </summary>
-        public void add_OnStatusChange(_DPelleDexEvents_OnStatusChangeEventHandler TempDelegate1)
+        public void add_OnStatusChange(_DPelleDexEvents_OnStatusChangeEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -698,7 +698,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_OnStatusChangeDelegate = TempDelegate1;
+                tempSinkHelper.m_OnStatusChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -712,7 +712,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_OnStatusChangeDelegate.
         /// </summary>
-        public void remove_OnStatusChange(_DPelleDexEvents_OnStatusChangeEventHandler TempDelegate1)
+        public void remove_OnStatusChange(_DPelleDexEvents_OnStatusChangeEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -724,7 +724,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_OnStatusChangeDelegate && tempSinkHelper.m_OnStatusChangeDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_OnStatusChangeDelegate && tempSinkHelper.m_OnStatusChangeDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -750,7 +750,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_UserInfoDelegate.
         /// </summary>
-        public void add_UserInfo(_DPelleDexEvents_UserInfoEventHandler TempDelegate1)
+        public void add_UserInfo(_DPelleDexEvents_UserInfoEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -764,7 +764,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_UserInfoDelegate = TempDelegate1;
+                tempSinkHelper.m_UserInfoDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -778,7 +778,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_UserInfoDelegate.
         /// </summary>
-        public void remove_UserInfo(_DPelleDexEvents_UserInfoEventHandler TempDelegate1)
+        public void remove_UserInfo(_DPelleDexEvents_UserInfoEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -790,7 +790,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_UserInfoDelegate && tempSinkHelper.m_UserInfoDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_UserInfoDelegate && tempSinkHelper.m_UserInfoDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -816,7 +816,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_GetMsgDelegate.
         /// </summary>
-        public void add_GetMsg(_DPelleDexEvents_GetMsgEventHandler TempDelegate1)
+        public void add_GetMsg(_DPelleDexEvents_GetMsgEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -830,7 +830,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_GetMsgDelegate = TempDelegate1;
+                tempSinkHelper.m_GetMsgDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -844,7 +844,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_GetMsgDelegate.
         /// </summary>
-        public void remove_GetMsg(_DPelleDexEvents_GetMsgEventHandler TempDelegate1)
+        public void remove_GetMsg(_DPelleDexEvents_GetMsgEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -856,7 +856,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_GetMsgDelegate && tempSinkHelper.m_GetMsgDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_GetMsgDelegate && tempSinkHelper.m_GetMsgDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -882,7 +882,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_OnlineListDelegate.
         /// </summary>
-        public void add_OnlineList(_DPelleDexEvents_OnlineListEventHandler TempDelegate1)
+        public void add_OnlineList(_DPelleDexEvents_OnlineListEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -896,7 +896,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_OnlineListDelegate = TempDelegate1;
+                tempSinkHelper.m_OnlineListDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -910,7 +910,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_OnlineListDelegate.
         /// </summary>
-        public void remove_OnlineList(_DPelleDexEvents_OnlineListEventHandler TempDelegate1)
+        public void remove_OnlineList(_DPelleDexEvents_OnlineListEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -922,7 +922,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_OnlineListDelegate && tempSinkHelper.m_OnlineListDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_OnlineListDelegate && tempSinkHelper.m_OnlineListDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -948,7 +948,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_ContactListDelegate.
         /// </summary>
-        public void add_ContactList(_DPelleDexEvents_ContactListEventHandler TempDelegate1)
+        public void add_ContactList(_DPelleDexEvents_ContactListEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -962,7 +962,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_ContactListDelegate = TempDelegate1;
+                tempSinkHelper.m_ContactListDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -976,7 +976,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_ContactListDelegate.
         /// </summary>
-        public void remove_ContactList(_DPelleDexEvents_ContactListEventHandler TempDelegate1)
+        public void remove_ContactList(_DPelleDexEvents_ContactListEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -988,7 +988,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_ContactListDelegate && tempSinkHelper.m_ContactListDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_ContactListDelegate && tempSinkHelper.m_ContactListDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -1014,7 +1014,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_LoginReplyDelegate.
         /// </summary>
-        public void add_LoginReply(_DPelleDexEvents_LoginReplyEventHandler TempDelegate1)
+        public void add_LoginReply(_DPelleDexEvents_LoginReplyEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -1028,7 +1028,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_LoginReplyDelegate = TempDelegate1;
+                tempSinkHelper.m_LoginReplyDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -1042,7 +1042,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_LoginReplyDelegate.
         /// </summary>
-        public void remove_LoginReply(_DPelleDexEvents_LoginReplyEventHandler TempDelegate1)
+        public void remove_LoginReply(_DPelleDexEvents_LoginReplyEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -1054,7 +1054,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_LoginReplyDelegate && tempSinkHelper.m_LoginReplyDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_LoginReplyDelegate && tempSinkHelper.m_LoginReplyDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -1080,7 +1080,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as add_NewUser; the handler goes into m_SysErrorCodeDelegate.
         /// </summary>
-        public void add_SysErrorCode(_DPelleDexEvents_SysErrorCodeEventHandler TempDelegate1)
+        public void add_SysErrorCode(_DPelleDexEvents_SysErrorCodeEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -1094,7 +1094,7 @@ namespace TorsaVel
 
                 _DPelleDexEvents_SinkHelper tempSinkHelper = new _DPelleDexEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
-                tempSinkHelper.m_SysErrorCodeDelegate = TempDelegate1;
+                tempSinkHelper.m_SysErrorCodeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
 
@@ -1108,7 +1108,7 @@ namespace TorsaVel
         /// <summary>
         /// Same steps as remove_NewUser; it matches on m_SysErrorCodeDelegate.
         /// </summary>
-        public void remove_SysErrorCode(_DPelleDexEvents_SysErrorCodeEventHandler TempDelegate1)
+        public void remove_SysErrorCode(_DPelleDexEvents_SysErrorCodeEventHandler handler)
         {
 
             System.Threading.Monitor.Enter(this);
@@ -1120,7 +1120,7 @@ namespace TorsaVel
                 for (int i = 0; i < nCnt; i++)
                 {
                     _DPelleDexEvents_SinkHelper tempSinkHelper = (_DPelleDexEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                    if (null != tempSinkHelper.m_SysErrorCodeDelegate && tempSinkHelper.m_SysErrorCodeDelegate.Equals(TempDelegate1))
+                    if (null != tempSinkHelper.m_SysErrorCodeDelegate && tempSinkHelper.m_SysErrorCodeDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);

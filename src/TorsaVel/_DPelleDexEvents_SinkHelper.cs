@@ -38,7 +38,7 @@ namespace TorsaVel
 		/// </summary>
 		public int m_dwCookie;
 
-		public void NewUser(int UserID)
+		public void NewUser(int nUIN)
 		{
 			// The field is copied into a local before the null check so a handler detached on
 			// another thread between the check and the call cannot cause a NullReferenceException.
@@ -46,32 +46,32 @@ namespace TorsaVel
 			// with no handler attached returns without doing anything.
 			var newUserDelegate = this.m_NewUserDelegate;
 			if (newUserDelegate == null) return;
-			newUserDelegate(UserID);
+			newUserDelegate(nUIN);
 		}
 
 		/// <summary>
 		/// BStr marshaling turns each native BSTR argument into a managed string for the handler; a
 		/// null BSTR arrives as null, so handlers should not assume non-null text.
 		/// </summary>
-		public void OnAdvtisement(int UserID, [MarshalAs(UnmanagedType.BStr)] string title, [MarshalAs(UnmanagedType.BStr)] string content)
+		public void OnAdvtisement(int nAdvID, [MarshalAs(UnmanagedType.BStr)] string sMsg, [MarshalAs(UnmanagedType.BStr)] string sUrl)
 		{
 			_DPelleDexEvents_OnAdvtisementEventHandler onAdvtisementDelegate = this.m_OnAdvtisementDelegate;
 			if (onAdvtisementDelegate == null) return;
-			onAdvtisementDelegate(UserID, title, content);
+			onAdvtisementDelegate(nAdvID, sMsg, sUrl);
 		}
 
-		public void MCUGetMsg(int UserID, int MsgID, int MsgType, [MarshalAs(UnmanagedType.BStr)] string EventXml)
+		public void MCUGetMsg(int nSenderUIN, int nGroupUIN, int nMsgType, [MarshalAs(UnmanagedType.BStr)] string sMsg)
 		{
-			_DPelleDexEvents_MCUGetMsgEventHandler mCUGetMsgDelegate = this.m_MCUGetMsgDelegate;
-			if (mCUGetMsgDelegate == null) return;
-			mCUGetMsgDelegate(UserID, MsgID, MsgType, EventXml);
+			_DPelleDexEvents_MCUGetMsgEventHandler mcuGetMsgDelegate = this.m_MCUGetMsgDelegate;
+			if (mcuGetMsgDelegate == null) return;
+			mcuGetMsgDelegate(nSenderUIN, nGroupUIN, nMsgType, sMsg);
 		}
 
-		public void MCUOnlineStatus(int UserID, int OnlineStatus, int OnlineDays)
+		public void MCUOnlineStatus(int nGroupUIN, int nUIN, int nStatus)
 		{
-			var mCUOnlineStatusDelegate = this.m_MCUOnlineStatusDelegate;
-			if (mCUOnlineStatusDelegate == null) return;
-			mCUOnlineStatusDelegate(UserID, OnlineStatus, OnlineDays);
+			var mcuOnlineStatusDelegate = this.m_MCUOnlineStatusDelegate;
+			if (mcuOnlineStatusDelegate == null) return;
+			mcuOnlineStatusDelegate(nGroupUIN, nUIN, nStatus);
 		}
 
 		/// <summary>
@@ -79,46 +79,46 @@ namespace TorsaVel
 		/// must keep the same order and types, because swapping two int parameters would still
 		/// compile but hand the handler the wrong values.
 		/// </summary>
-		public void MCUBatchList(int BatchGroupID, int MgrUserID, [MarshalAs(UnmanagedType.BStr)] string HeadPic, [MarshalAs(UnmanagedType.BStr)] string NickName, int Rank, int Exp, int Point, int Female, int Age, int Constellation, [MarshalAs(UnmanagedType.BStr)] string CounselName, int CounselLevel)
+		public void MCUBatchList(int nGroupUIN, int nUIN, [MarshalAs(UnmanagedType.BStr)] string sNick, [MarshalAs(UnmanagedType.BStr)] string sUserName, int bAuth, int bCam, int bMic, int nIconID, int nStatus, int nRole, [MarshalAs(UnmanagedType.BStr)] string sIP, int nPort)
 		{
-			var mCUBatchListDelegate = this.m_MCUBatchListDelegate;
-			if (mCUBatchListDelegate == null) return;
-			mCUBatchListDelegate(BatchGroupID, MgrUserID, HeadPic, NickName, Rank, Exp, Point, Female, Age, Constellation, CounselName, CounselLevel);
+			var mcuBatchListDelegate = this.m_MCUBatchListDelegate;
+			if (mcuBatchListDelegate == null) return;
+			mcuBatchListDelegate(nGroupUIN, nUIN, sNick, sUserName, bAuth, bCam, bMic, nIconID, nStatus, nRole, sIP, nPort);
 		}
 
-		public void MCUUserOnline(int UserID, int vUserID, [MarshalAs(UnmanagedType.BStr)] string HeadPic, [MarshalAs(UnmanagedType.BStr)] string NickName, int Rank, int Exp, int Point, int Female, int Age, int Constellation, [MarshalAs(UnmanagedType.BStr)] string BornIn, int Online)
+		public void MCUUserOnline(int nGroupUIN, int nUIN, [MarshalAs(UnmanagedType.BStr)] string sNick, [MarshalAs(UnmanagedType.BStr)] string sUserName, int bAuth, int bCam, int bMic, int nIconID, int nStatus, int nRole, [MarshalAs(UnmanagedType.BStr)] string sIP, int nPort)
 		{
-			var mCUUserOnlineDelegate = this.m_MCUUserOnlineDelegate;
-			if (mCUUserOnlineDelegate == null) return;
-			mCUUserOnlineDelegate(UserID, vUserID, HeadPic, NickName, Rank, Exp, Point, Female, Age, Constellation, BornIn, Online);
+			var mcuUserOnlineDelegate = this.m_MCUUserOnlineDelegate;
+			if (mcuUserOnlineDelegate == null) return;
+			mcuUserOnlineDelegate(nGroupUIN, nUIN, sNick, sUserName, bAuth, bCam, bMic, nIconID, nStatus, nRole, sIP, nPort);
 		}
 
-		public void MCULoginReply(int UserID, int BatchGroupNO, [MarshalAs(UnmanagedType.BStr)] string BatchGroupName)
+		public void MCULoginReply(int nMyUIN, int nGroupUIN, [MarshalAs(UnmanagedType.BStr)] string sGroupName)
 		{
-			_DPelleDexEvents_MCULoginReplyEventHandler mCULoginReplyDelegate = this.m_MCULoginReplyDelegate;
-			if (mCULoginReplyDelegate == null) return;
-			mCULoginReplyDelegate(UserID, BatchGroupNO, BatchGroupName);
+			_DPelleDexEvents_MCULoginReplyEventHandler mcuLoginReplyDelegate = this.m_MCULoginReplyDelegate;
+			if (mcuLoginReplyDelegate == null) return;
+			mcuLoginReplyDelegate(nMyUIN, nGroupUIN, sGroupName);
 		}
 
-		public void SearchList([MarshalAs(UnmanagedType.BStr)] string UserName, int Female, int Rank, int MinAge, int MaxAge, [MarshalAs(UnmanagedType.BStr)] string UserList)
+		public void SearchList([MarshalAs(UnmanagedType.BStr)] string sNick, int bAuth, int IconID, int UIN, int bOnline, [MarshalAs(UnmanagedType.BStr)] string sCity)
 		{
 			var searchListDelegate = this.m_SearchListDelegate;
 			if (searchListDelegate == null) return;
-			searchListDelegate(UserName, Female, Rank, MinAge, MaxAge, UserList);
+			searchListDelegate(sNick, bAuth, IconID, UIN, bOnline, sCity);
 		}
 
-		public void GetLeaveMsg(int UserID, int vUserID, [MarshalAs(UnmanagedType.BStr)] string vUserName, int MsgType, [MarshalAs(UnmanagedType.BStr)] string content)
+		public void GetLeaveMsg(int nUIN, int nType, [MarshalAs(UnmanagedType.BStr)] string sMsg, int nTime, [MarshalAs(UnmanagedType.BStr)] string sResv)
 		{
 			var getLeaveMsgDelegate = this.m_GetLeaveMsgDelegate;
 			if (getLeaveMsgDelegate == null) return;
-			getLeaveMsgDelegate(UserID, vUserID, vUserName, MsgType, content);
+			getLeaveMsgDelegate(nUIN, nType, sMsg, nTime, sResv);
 		}
 
-		public void OnStatusChange(int UserID, int UserLevel, [MarshalAs(UnmanagedType.BStr)] string Json, int PushMsg, int MsgID)
+		public void OnStatusChange(int nUIN, int nStatus, [MarshalAs(UnmanagedType.BStr)] string sIP, int nPort, int nFirewall)
 		{
 			_DPelleDexEvents_OnStatusChangeEventHandler onStatusChangeDelegate = this.m_OnStatusChangeDelegate;
 			if (onStatusChangeDelegate == null) return;
-			onStatusChangeDelegate(UserID, UserLevel, Json, PushMsg, MsgID);
+			onStatusChangeDelegate(nUIN, nStatus, sIP, nPort, nFirewall);
 		}
 
 		/// <summary>
@@ -126,50 +126,50 @@ namespace TorsaVel
 		/// interface definition position for position, or the values will be delivered to the wrong
 		/// parameters.
 		/// </summary>
-		public void UserInfo(int UserID, int vUserID, [MarshalAs(UnmanagedType.BStr)] string HeadPic, [MarshalAs(UnmanagedType.BStr)] string NickName, int Rank, int Exp, int Point, [MarshalAs(UnmanagedType.BStr)] string Achievement, int Male, [MarshalAs(UnmanagedType.BStr)] string Mobile, [MarshalAs(UnmanagedType.BStr)] string Email, [MarshalAs(UnmanagedType.BStr)] string Address, int Age, int Constellation, [MarshalAs(UnmanagedType.BStr)] string BornIn, int IsBirthdayMonth, [MarshalAs(UnmanagedType.BStr)] string BirthDay, int IsHoroscopeDay, int Grade, int FlowerNum, int EquipNum, int LeaveMsgDisabled, int InvisibleDisabled, int Financial, int SafeBanding, [MarshalAs(UnmanagedType.BStr)] string ActiveXaddr, [MarshalAs(UnmanagedType.BStr)] string DecoratePic, [MarshalAs(UnmanagedType.BStr)] string OrgNick)
+		public void UserInfo(int nUIN, int nIconID, [MarshalAs(UnmanagedType.BStr)] string sNick, [MarshalAs(UnmanagedType.BStr)] string sUserName, int nAuthType, int nSex, int nAuthGroup, [MarshalAs(UnmanagedType.BStr)] string sIP, int nPort, [MarshalAs(UnmanagedType.BStr)] string City, [MarshalAs(UnmanagedType.BStr)] string Province, [MarshalAs(UnmanagedType.BStr)] string Country, int nLanStatus, int age, [MarshalAs(UnmanagedType.BStr)] string sMoblie, int nStatus, [MarshalAs(UnmanagedType.BStr)] string sEmail, int nExpireTime, int onlineTime, int nLoginTimes, int nEnableStatus, int money, int nPoints, int nUserType, int nParentUIN, [MarshalAs(UnmanagedType.BStr)] string sParentName, [MarshalAs(UnmanagedType.BStr)] string sSign, [MarshalAs(UnmanagedType.BStr)] string sAuth)
 		{
 			var userInfoDelegate = this.m_UserInfoDelegate;
 			if (userInfoDelegate == null) return;
-			userInfoDelegate(UserID, vUserID, HeadPic, NickName, Rank, Exp, Point, Achievement, Male, Mobile, Email, Address, Age, Constellation, BornIn, IsBirthdayMonth, BirthDay, IsHoroscopeDay, Grade, FlowerNum, EquipNum, LeaveMsgDisabled, InvisibleDisabled, Financial, SafeBanding, ActiveXaddr, DecoratePic, OrgNick);
+			userInfoDelegate(nUIN, nIconID, sNick, sUserName, nAuthType, nSex, nAuthGroup, sIP, nPort, City, Province, Country, nLanStatus, age, sMoblie, nStatus, sEmail, nExpireTime, onlineTime, nLoginTimes, nEnableStatus, money, nPoints, nUserType, nParentUIN, sParentName, sSign, sAuth);
 		}
 
-		public void GetMsg(int UserID, int vUserID, [MarshalAs(UnmanagedType.BStr)] string vUserName, [MarshalAs(UnmanagedType.BStr)] string content, int flower, int needhide)
+		public void GetMsg(int nSenderUIN, int nMsgType, [MarshalAs(UnmanagedType.BStr)] string sMsg, [MarshalAs(UnmanagedType.BStr)] string sSenderIP, int nSenderPort, int bWebIM)
 		{
 			_DPelleDexEvents_GetMsgEventHandler getMsgDelegate = this.m_GetMsgDelegate;
 			if (getMsgDelegate == null) return;
-			getMsgDelegate(UserID, vUserID, vUserName, content, flower, needhide);
+			getMsgDelegate(nSenderUIN, nMsgType, sMsg, sSenderIP, nSenderPort, bWebIM);
 		}
 
-		public void OnlineList(int UserID, int MgrLevel, [MarshalAs(UnmanagedType.BStr)] string Json, int TotalUsers, int TotalInvisible)
+		public void OnlineList(int nUIN, int nStatus, [MarshalAs(UnmanagedType.BStr)] string sIP, int nPort, int nFireware)
 		{
 			_DPelleDexEvents_OnlineListEventHandler onlineListDelegate = this.m_OnlineListDelegate;
 			if (onlineListDelegate == null) return;
-			onlineListDelegate(UserID, MgrLevel, Json, TotalUsers, TotalInvisible);
+			onlineListDelegate(nUIN, nStatus, sIP, nPort, nFireware);
 		}
 
-		public void ContactList(int UserID, int vUserID, [MarshalAs(UnmanagedType.BStr)] string HeadPic, [MarshalAs(UnmanagedType.BStr)] string NickName, int Rank, int Exp, int Point, int RelatedUserId, [MarshalAs(UnmanagedType.BStr)] string RelatedName, int RelatedType)
+		public void ContactList(int nParentGroupID, int nGroupID, [MarshalAs(UnmanagedType.BStr)] string sGroupName, [MarshalAs(UnmanagedType.BStr)] string sNick, int nAuth, int nIconID, int nUIN, int nStatus, [MarshalAs(UnmanagedType.BStr)] string sIP, int nPort)
 		{
 			_DPelleDexEvents_ContactListEventHandler contactListDelegate = this.m_ContactListDelegate;
 			if (contactListDelegate == null) return;
-			contactListDelegate(UserID, vUserID, HeadPic, NickName, Rank, Exp, Point, RelatedUserId, RelatedName, RelatedType);
+			contactListDelegate(nParentGroupID, nGroupID, sGroupName, sNick, nAuth, nIconID, nUIN, nStatus, sIP, nPort);
 		}
 
 		/// <summary>
-		/// LoginStatus comes first here, unlike the other events where a user id leads; keep that
+		/// nIconID comes first here, unlike the other events where a user id leads; keep that
 		/// position when editing the delegate signature.
 		/// </summary>
-		public void LoginReply(int LoginStatus, [MarshalAs(UnmanagedType.BStr)] string UserName, [MarshalAs(UnmanagedType.BStr)] string HeadPic, int vUserID, int Exp, int Rank, [MarshalAs(UnmanagedType.BStr)] string NickName, int Male, [MarshalAs(UnmanagedType.BStr)] string Mobile, [MarshalAs(UnmanagedType.BStr)] string Email, [MarshalAs(UnmanagedType.BStr)] string Address, int Age, int Constellation, [MarshalAs(UnmanagedType.BStr)] string BornIn, int IsBirthdayMonth, [MarshalAs(UnmanagedType.BStr)] string BirthDay, [MarshalAs(UnmanagedType.BStr)] string Horoscope, [MarshalAs(UnmanagedType.BStr)] string Achievement, int Grade, int Financial, int Point, int FlowerNum, int EquipNum, int LeaveMsgDisabled, int InvisibleDisabled, int SafeBanding, [MarshalAs(UnmanagedType.BStr)] string OrgNick, [MarshalAs(UnmanagedType.BStr)] string ActiveXAddr, int UserLevel, [MarshalAs(UnmanagedType.BStr)] string DecoratePic)
+		public void LoginReply(int nIconID, [MarshalAs(UnmanagedType.BStr)] string sNick, [MarshalAs(UnmanagedType.BStr)] string sUserName, int nAuthType, int nSex, int nAuthGroup, [MarshalAs(UnmanagedType.BStr)] string sIP, int nPort, [MarshalAs(UnmanagedType.BStr)] string City, [MarshalAs(UnmanagedType.BStr)] string Province, [MarshalAs(UnmanagedType.BStr)] string Country, int nLanStatus, int age, [MarshalAs(UnmanagedType.BStr)] string sMoblie, int nStatus, [MarshalAs(UnmanagedType.BStr)] string sEmail, [MarshalAs(UnmanagedType.BStr)] string sNATServer, [MarshalAs(UnmanagedType.BStr)] string sSearchServer, int nExpireTime, int onlineTime, int nLoginTimes, int nEnableStatus, int money, int nPoints, int nUserType, int nParentUIN, [MarshalAs(UnmanagedType.BStr)] string sParentName, [MarshalAs(UnmanagedType.BStr)] string sSign, int sTempSessionID, [MarshalAs(UnmanagedType.BStr)] string sAuth)
 		{
 			_DPelleDexEvents_LoginReplyEventHandler loginReplyDelegate = this.m_LoginReplyDelegate;
 			if (loginReplyDelegate == null) return;
-			loginReplyDelegate(LoginStatus, UserName, HeadPic, vUserID, Exp, Rank, NickName, Male, Mobile, Email, Address, Age, Constellation, BornIn, IsBirthdayMonth, BirthDay, Horoscope, Achievement, Grade, Financial, Point, FlowerNum, EquipNum, LeaveMsgDisabled, InvisibleDisabled, SafeBanding, OrgNick, ActiveXAddr, UserLevel, DecoratePic);
+			loginReplyDelegate(nIconID, sNick, sUserName, nAuthType, nSex, nAuthGroup, sIP, nPort, City, Province, Country, nLanStatus, age, sMoblie, nStatus, sEmail, sNATServer, sSearchServer, nExpireTime, onlineTime, nLoginTimes, nEnableStatus, money, nPoints, nUserType, nParentUIN, sParentName, sSign, sTempSessionID, sAuth);
 		}
 
-		public void SysErrorCode(int UserID, int OpType, int ErrType, [MarshalAs(UnmanagedType.BStr)] string Reason)
+		public void SysErrorCode(int nVer, int nError, int nCmd, [MarshalAs(UnmanagedType.BStr)] string sParm)
 		{
 			_DPelleDexEvents_SysErrorCodeEventHandler sysErrorCodeDelegate = this.m_SysErrorCodeDelegate;
 			if (sysErrorCodeDelegate == null) return;
-			sysErrorCodeDelegate(UserID, OpType, ErrType, Reason);
+			sysErrorCodeDelegate(nVer, nError, nCmd, sParm);
 		}
 
 		/// <summary>

@@ -17,7 +17,7 @@ namespace VOCXLib
         private void Init()
         {
             // Identifies the outgoing event interface whose connection point is requested.
-            System.Guid g = new System.Guid(new byte[] {
+            System.Guid riid = new System.Guid(new byte[] {
                         245,
                         223,
                         181,
@@ -34,7 +34,7 @@ namespace VOCXLib
                         15,
                         82,
                         56});
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -15,8 +15,8 @@ namespace WEBRLib
         {
             // Byte-array form of the outgoing interface id to connect to. Guid(byte[]) reads the
             // first three fields little-endian.
-            Guid g = new Guid(new byte[] { 0xa2, 110, 0x99, 0x11, 0x7d, 13, 0x3f, 0x44, 190, 250, 1, 0xd8, 0xf4, 0xf8, 0x88, 0xc0 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
+            Guid riid = new Guid(new byte[] { 0xa2, 110, 0x99, 0x11, 0x7d, 13, 0x3f, 0x44, 190, 250, 1, 0xd8, 0xf4, 0xf8, 0x88, 0xc0 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
